@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow WebSBS/WebSBS_UploadDataTable.xaml, whose XAML is not part of this source.
+namespace REF_SBS_2.WebSBS
+{
+    public class WebSBS_UploadDataTable : System.Activities.Activity
+    {
+    }
+}
