@@ -1,4 +1,3 @@
-using UiPath;
 using System.Activities;
 
 namespace UiPath
